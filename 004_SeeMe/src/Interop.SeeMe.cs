@@ -1,0 +1,126 @@
+namespace SeeMe {
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// The class SeeMe.__RoboMatic_SinkHelper implements Event Sink for the COM event interfaces SeeMe.__RoboMatic.
+    /// </summary>
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public sealed class __RoboMatic_SinkHelper : SeeMe.__RoboMatic {
+        
+        /// <summary>
+        /// Starts at zero until a connection cookie is stored.
+        /// </summary>
+        public int m_dwCookie;
+        
+        internal __RoboMatic_SinkHelper() {
+            this.m_dwCookie = 0;
+        }
+    }
+    
+    /// <summary>
+    /// The class SeeMe.__RoboMatic_EventProvider connects to the connection point of the COM object
+    /// that delivers SeeMe.__RoboMatic events and keeps the registered sink helpers.
+    /// </summary>
+    internal sealed partial class __RoboMatic_EventProvider : SeeMe.__RoboMatic_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            // FindConnectionPoint takes the interface ID by ref, so the value needs a local. The
+            // bytes follow Guid(byte[]) order, where the first three fields are little-endian.
+            System.Guid g = new System.Guid(new byte[] { 62, 126, 115, 220, 183, 15, 138, 73, 165, 1, 184, 118, 202, 255, 204, 155 });
+            // If the container does not offer this connection point, the COM failure surfaces here
+            // as an exception, and neither field below is set.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+            this.m_ConnectionPoint = tmp;
+            // This list is created only after a successful lookup, so it stays null if the lookup
+            // throws.
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public __RoboMatic_EventProvider(object container) {
+            // A COM object that lacks IConnectionPointContainer makes this cast throw
+            // InvalidCastException. A null container passes the cast and fails later in Init.
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(container));
+        }
+        
+        public void Dispose() {
+            // Dispose runs the same cleanup as the finalizer, then suppresses finalization so that
+            // cleanup does not run a second time.
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
+    
+    /// <summary>
+    /// The class SeeMe.RoboMaticClass represents COM class RoboMatic, to instantiate it in .NET.
+    /// </summary>
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces(typeof(SeeMe.__RoboMatic))]
+    [Guid("025E57DA-43EA-4BB1-97C6-206EB6E4F668")]
+    [TypeLibType(32)]
+    [ComImport()]
+    public class RoboMaticClass : SeeMe._RoboMatic, SeeMe.RoboMatic, SeeMe.__RoboMatic_Event {
+        
+        /// <summary>
+        /// SpeakRobo
+        /// </summary>
+        [DispId(1610809344)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void SpeakRobo();
+        
+        /// <summary>
+        /// Subtitle
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1610809345)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern string Subtitle();
+        
+        /// <summary>
+        /// LoadRobo
+        /// </summary>
+        [DispId(1610809346)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void LoadRobo();
+    }
+    
+    /// <summary>
+    /// The _RoboMatic interface exposes the public members of interface RoboMatic.
+    /// </summary>
+    [Guid("1B0BBA58-357D-4220-A32B-9779CBC39B85")]
+    [TypeLibType(4304)]
+    [ComImport()]
+    public interface _RoboMatic {
+        
+        /// <summary>
+        /// SpeakRobo
+        /// </summary>
+        [DispId(1610809344)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SpeakRobo();
+        
+        /// <summary>
+        /// Subtitle
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1610809345)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        string Subtitle();
+        
+        /// <summary>
+        /// LoadRobo
+        /// </summary>
+        [DispId(1610809346)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void LoadRobo();
+    }
+}
