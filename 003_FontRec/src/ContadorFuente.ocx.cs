@@ -13,8 +13,25 @@ namespace FontRec
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FControl), Guid("C9BB5EBA-A697-4C4D-A736-92C680524271"), ComSourceInterfaces("FontRec.__FontCounter\0\0")]
     public class FontCounterClass : _FontCounter, FontCounter, __FontCounter_Event
     {
+        [SpecialName]
+        public virtual extern void _VtblGap7_482();
         [DispId(1610809344), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void UserControl_Initialize();
+    }
+
+    [ComImport, Guid("66590A8B-1A4D-42B0-B06A-AB603F6CEA3C"), CoClass(typeof(FontCounterClass))]
+    public interface FontCounter : _FontCounter, __FontCounter_Event
+    {
+    }
+
+    [ComImport, Guid("FC0BDB12-0735-41D5-8149-5D8F33312778"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface __FontCounter
+    {
+    }
+
+    [ComVisible(false), ComEventInterface(typeof(__FontCounter), typeof(__FontCounter_EventProvider))]
+    public interface __FontCounter_Event
+    {
     }
 
     [ComImport, Guid("66590A8B-1A4D-42B0-B06A-AB603F6CEA3C"), TypeLibType(0x10d0)]

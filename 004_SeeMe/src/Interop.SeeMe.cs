@@ -60,6 +60,52 @@ namespace SeeMe {
         }
     }
     
+    internal sealed partial class __RoboMatic_EventProvider {
+        
+        /// <summary>
+        /// The finalizer body that Dispose runs: unadvises every sink helper still registered and
+        /// releases the connection point, then clears both so that a later Init starts afresh.
+        /// </summary>
+        public void Finalize() {
+            if ((this.m_ConnectionPoint != null)) {
+                foreach (SeeMe.__RoboMatic_SinkHelper tmp in this.m_aEventSinkHelpers) {
+                    this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                }
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// The __RoboMatic interface is the outgoing event interface of COM class RoboMatic.
+    /// </summary>
+    [Guid("DC737E3E-0FB7-498A-A501-B876CAFFCC9B")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(4112)]
+    [ComImport()]
+    public interface __RoboMatic {
+    }
+    
+    /// <summary>
+    /// The __RoboMatic_Event interface lists the events of __RoboMatic for .NET subscribers.
+    /// </summary>
+    [ComEventInterface(typeof(SeeMe.__RoboMatic), typeof(SeeMe.__RoboMatic_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface __RoboMatic_Event {
+    }
+    
+    /// <summary>
+    /// The RoboMatic interface is the coclass interface of COM class RoboMatic.
+    /// </summary>
+    [Guid("1B0BBA58-357D-4220-A32B-9779CBC39B85")]
+    [CoClass(typeof(SeeMe.RoboMaticClass))]
+    [ComImport()]
+    public interface RoboMatic : SeeMe._RoboMatic, SeeMe.__RoboMatic_Event {
+    }
+    
     /// <summary>
     /// The class SeeMe.RoboMaticClass represents COM class RoboMatic, to instantiate it in .NET.
     /// </summary>
@@ -69,6 +115,45 @@ namespace SeeMe {
     [TypeLibType(32)]
     [ComImport()]
     public class RoboMaticClass : SeeMe._RoboMatic, SeeMe.RoboMatic, SeeMe.__RoboMatic_Event {
+        
+        /// <summary>
+        /// RoboName
+        /// </summary>
+        [DispId(1073938432)]
+        public virtual extern string RoboName {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        /// <summary>
+        /// ConvertTTS
+        /// </summary>
+        [DispId(1073938433)]
+        public virtual extern string ConvertTTS {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        /// <summary>
+        /// PlugPrtotect
+        /// </summary>
+        [DispId(1073938434)]
+        public virtual extern string PlugPrtotect {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
         
         /// <summary>
         /// SpeakRobo
@@ -100,6 +185,45 @@ namespace SeeMe {
     [TypeLibType(4304)]
     [ComImport()]
     public interface _RoboMatic {
+        
+        /// <summary>
+        /// RoboName
+        /// </summary>
+        [DispId(1073938432)]
+        string RoboName {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        /// <summary>
+        /// ConvertTTS
+        /// </summary>
+        [DispId(1073938433)]
+        string ConvertTTS {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        /// <summary>
+        /// PlugPrtotect
+        /// </summary>
+        [DispId(1073938434)]
+        string PlugPrtotect {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [param: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
         
         /// <summary>
         /// SpeakRobo

@@ -12,6 +12,120 @@ namespace TALKPHOTOLib
 	[Guid("40D10BEE-2B10-11D4-BDD5-0060977007E0")]
 	public interface ITPhotoPlayer
 	{
+		[DispId(-501)]
+		uint BackColor { get; set; }
+
+		[DispId(-504)]
+		int BorderStyle { get; set; }
+
+		[DispId(-512)]
+		stdole.IFontDisp Font { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(-514)]
+		bool Enabled { get; set; }
+
+		[DispId(-516)]
+		bool TabStop { get; set; }
+
+		[DispId(-517)]
+		string Text { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(-521)]
+		int MousePointer { get; set; }
+
+		[DispId(-522)]
+		stdole.IPictureDisp MouseIcon { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+
+		[DispId(1)]
+		int TextStyle { get; set; }
+
+		[DispId(2)]
+		int ControlStyle { get; set; }
+
+		[DispId(3)]
+		short OLEDropMode { get; set; }
+
+		[DispId(4)]
+		string TjmName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(5)]
+		string TpsName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(6)]
+		string VoiceMode { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(7)]
+		short Volume { get; set; }
+
+		[DispId(8)]
+		short Pitch { get; set; }
+
+		[DispId(9)]
+		short Speed { get; set; }
+
+		[DispId(10)]
+		short Expression { get; set; }
+
+		[DispId(11)]
+		int TextPos { get; set; }
+
+		[DispId(12)]
+		int RightToLeft { get; set; }
+
+		[DispId(20)]
+		int TagMode { get; set; }
+
+		[DispId(21)]
+		uint ForeColor { get; set; }
+
+		[DispId(40)]
+		int AutoPlay { get; set; }
+
+		[DispId(41)]
+		short Level { get; set; }
+
+		[DispId(43)]
+		string SRC { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(44)]
+		string EncodeData { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(45)]
+		string Version { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(46)]
+		int MenuStyle { get; set; }
+
+		[DispId(47)]
+		int Eof { get; }
+
+		[DispId(48)]
+		string TTSinfo { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(49)]
+		string Subtitle { [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(50)]
+		short CurrentMode { get; }
+
+		[DispId(51)]
+		int AudioChannel { get; }
+
+		[DispId(52)]
+		int TJMready { get; }
+
+		[DispId(53)]
+		int TPSready { get; }
+
+		[DispId(55)]
+		short LifeMode { get; set; }
+
+		[DispId(56)]
+		string License { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+		[DispId(57)]
+		short TextWidth { get; set; }
+
 		/// <summary>
 		/// DispId -512 is the standard DISPID_FONT, so containers that set the stock Font property
 		/// reach this setter.

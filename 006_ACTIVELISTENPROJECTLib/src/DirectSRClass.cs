@@ -459,5 +459,41 @@ namespace ACTIVELISTENPROJECTLib {
         [DispIdAttribute(110)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void ChangeSpelling(int lex, [MarshalAs(UnmanagedType.BStr)] string stringa, [MarshalAs(UnmanagedType.BStr)] string stringb);
+        
+        public virtual extern event _DirectSREvents_ClickInEventHandler ClickIn;
+        
+        public virtual extern event _DirectSREvents_ClickOutEventHandler ClickOut;
+        
+        public virtual extern event _DirectSREvents_PhraseFinishEventHandler PhraseFinish;
+        
+        public virtual extern event _DirectSREvents_PhraseStartEventHandler PhraseStart;
+        
+        public virtual extern event _DirectSREvents_BookMarkEventHandler BookMark;
+        
+        public virtual extern event _DirectSREvents_PausedEventHandler Paused;
+        
+        public virtual extern event _DirectSREvents_PhraseHypothesisEventHandler PhraseHypothesis;
+        
+        public virtual extern event _DirectSREvents_ReEvaluateEventHandler ReEvaluate;
+        
+        public virtual extern event _DirectSREvents_TrainingEventHandler Training;
+        
+        public virtual extern event _DirectSREvents_UnArchiveEventHandler UnArchive;
+        
+        public virtual extern event _DirectSREvents_AttribChangedEventHandler AttribChanged;
+        
+        public virtual extern event _DirectSREvents_InterferenceEventHandler Interference;
+        
+        public virtual extern event _DirectSREvents_SoundEventHandler Sound;
+        
+        public virtual extern event _DirectSREvents_UtteranceBeginEventHandler UtteranceBegin;
+        
+        public virtual extern event _DirectSREvents_UtteranceEndEventHandler UtteranceEnd;
+        
+        public virtual extern event _DirectSREvents_VUMeterEventHandler VUMeter;
+        
+        public virtual extern event _DirectSREvents_ErrorEventHandler Error;
+        
+        public virtual extern event _DirectSREvents_warningEventHandler warning;
     }
 }

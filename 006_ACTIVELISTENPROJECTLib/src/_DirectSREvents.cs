@@ -122,11 +122,9 @@ namespace ACTIVELISTENPROJECTLib
 	/// source forwards the dispatched arguments straight into it.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_ClickInEventHandler([global::System.Runtime.InteropServices.InAttribute()] int x, [global::System.Runtime.InteropServices.InAttribute()] int y);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_ClickOutEventHandler([global::System.Runtime.InteropServices.InAttribute()] int x, [global::System.Runtime.InteropServices.InAttribute()] int y);
 
 	/// <summary>
@@ -134,59 +132,45 @@ namespace ACTIVELISTENPROJECTLib
 	/// member.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_PhraseFinishEventHandler(int flags, int beginhi, int beginlo, int endhi, int endlo, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Phrase, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string parsed, int results);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_PhraseStartEventHandler(int hi, int lo);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_BookMarkEventHandler(int MarkID);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_PausedEventHandler();
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_PhraseHypothesisEventHandler(int flags, int beginhi, int beginlo, int endhi, int endlo, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Phrase, int results);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_ReEvaluateEventHandler(int results);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_TrainingEventHandler(int train);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_UnArchiveEventHandler(int results);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_AttribChangedEventHandler(int Attribute);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_InterferenceEventHandler(int beginhi, int beginlo, int endhi, int endlo, int type);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_SoundEventHandler(int beginhi, int beginlo, int endhi, int endlo);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_UtteranceBeginEventHandler(int beginhi, int beginlo);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_UtteranceEndEventHandler(int beginhi, int beginlo, int endhi, int endlo);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_VUMeterEventHandler(int beginhi, int beginlo, int level);
 
 	/// <summary>
@@ -194,10 +178,8 @@ namespace ACTIVELISTENPROJECTLib
 	/// without any change to its arguments.
 	/// </summary>
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_ErrorEventHandler(uint warning, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Details, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Message);
 
 	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
 	public delegate void _DirectSREvents_warningEventHandler(uint warning, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Details, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Message);
 }

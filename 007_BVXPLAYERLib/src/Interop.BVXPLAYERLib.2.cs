@@ -486,15 +486,12 @@ namespace BVXPLAYERLib {
     /// <summary>
     /// Delegate for the Init notification, with the same signature as OnInit and no arguments. Host
     /// code that calls into the player right after creating it should wait until this has fired,
-    /// since that is the signal the component gives once it has started up. TypeLibType 16 marks
-    /// these delegates as hidden in the type library. ComVisible false keeps them out of anything
-    /// exported back to COM, because only managed subscribers use them.
+    /// since that is the signal the component gives once it has started up. ComVisible false keeps
+    /// them out of anything exported back to COM, because only managed subscribers use them.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IBVXPlayerEvents_OnInitEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IBVXPlayerEvents_OnPlayEventHandler();
     
@@ -503,18 +500,15 @@ namespace BVXPLAYERLib {
     /// here can set off a new play and end cycle.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)16))]
     public delegate void IBVXPlayerEvents_OnPlayEndEventHandler();
     
     /// <summary>
     /// Download begin and end bracket each fetch started by Load or LoadAnimation. IsDownloading
     /// reports the same state by polling.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IBVXPlayerEvents_OnDownloadBeginEventHandler();
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IBVXPlayerEvents_OnDownloadEndEventHandler();
     
@@ -526,11 +520,9 @@ namespace BVXPLAYERLib {
     /// attribute must match the one on OnCustomEvent, or the argument will not be converted the
     /// same way on both paths.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)16))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IBVXPlayerEvents_OnCustomEventEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string param);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)16))]
     public delegate void IBVXPlayerEvents_OnClickEventHandler();
 }

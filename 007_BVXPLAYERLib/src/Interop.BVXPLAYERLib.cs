@@ -859,6 +859,20 @@ namespace BVXPLAYERLib
         [DispId(47)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ResetActions();
+
+        public virtual extern event IBVXPlayerEvents_OnInitEventHandler OnInit;
+
+        public virtual extern event IBVXPlayerEvents_OnPlayEventHandler OnPlay;
+
+        public virtual extern event IBVXPlayerEvents_OnPlayEndEventHandler OnPlayEnd;
+
+        public virtual extern event IBVXPlayerEvents_OnDownloadBeginEventHandler OnDownloadBegin;
+
+        public virtual extern event IBVXPlayerEvents_OnDownloadEndEventHandler OnDownloadEnd;
+
+        public virtual extern event IBVXPlayerEvents_OnCustomEventEventHandler OnCustomEvent;
+
+        public virtual extern event IBVXPlayerEvents_OnClickEventHandler OnClick;
     }
 }
 #pragma warning restore 1591
