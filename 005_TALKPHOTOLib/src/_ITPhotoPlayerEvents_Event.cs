@@ -19,6 +19,7 @@ namespace TALKPHOTOLib
 	/// named EofEvent, StopEvent and PauseEvent, because TPhotoPlayerClass already has a property
 	/// Eof and methods Stop and Pause.
 	/// </summary>
+	[ComEventInterface(typeof(_ITPhotoPlayerEvents), typeof(_ITPhotoPlayerEvents_EventProvider))]
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public interface _ITPhotoPlayerEvents_Event
