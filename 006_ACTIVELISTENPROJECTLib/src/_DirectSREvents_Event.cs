@@ -15,6 +15,7 @@ namespace ACTIVELISTENPROJECTLib {
     /// <summary>
     /// One event per _DirectSREvents method, typed by its delegate, for .NET subscribers.
     /// </summary>
+    [ComEventInterfaceAttribute(typeof(_DirectSREvents), typeof(_DirectSREvents_EventProvider))]
     [TypeLibTypeAttribute(((short)(16)))]
     [ComVisibleAttribute(false)]
     public interface _DirectSREvents_Event {
