@@ -59,4 +59,20 @@ public class BVXPlayerEventTests
 
         Assert.Empty(heard);
     }
+
+    [Fact]
+    public void RemovingAHandlerWhileNoSinkIsAdvisedDoesNothing()
+    {
+        var events = server.Events<IBVXPlayerEvents_Event>();
+        IBVXPlayerEvents_OnClickEventHandler click = () => heard.Add("click");
+
+        events.OnClick -= click;
+        events.OnClick += click;
+        events.OnClick -= click;
+        events.OnClick -= click;
+        events.OnClick += click;
+        server.Raise<IBVXPlayerEvents>(sink => sink.OnClick());
+
+        Assert.Equal(new[] { "click" }, heard);
+    }
 }

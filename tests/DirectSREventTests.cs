@@ -36,4 +36,20 @@ public class DirectSREventTests
 
         Assert.Equal(new object[] { "start" }, heard);
     }
+
+    [Fact]
+    public void RemovingAHandlerWhileNoSinkIsAdvisedDoesNothing()
+    {
+        var events = server.Events<_DirectSREvents_Event>();
+        _DirectSREvents_PhraseStartEventHandler start = (hi, lo) => heard.Add("start");
+
+        events.PhraseStart -= start;
+        events.PhraseStart += start;
+        events.PhraseStart -= start;
+        events.PhraseStart -= start;
+        events.PhraseStart += start;
+        server.Raise<_DirectSREvents>(sink => sink.PhraseStart(0, 1));
+
+        Assert.Equal(new object[] { "start" }, heard);
+    }
 }

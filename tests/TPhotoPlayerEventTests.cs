@@ -37,4 +37,20 @@ public class TPhotoPlayerEventTests
 
         Assert.Equal(new[] { "pause 3" }, heard);
     }
+
+    [Fact]
+    public void RemovingAHandlerWhileNoSinkIsAdvisedDoesNothing()
+    {
+        var events = server.Events<_ITPhotoPlayerEvents_Event>();
+        _ITPhotoPlayerEvents_EofEventHandler eof = () => heard.Add("eof");
+
+        events.EofEvent -= eof;
+        events.EofEvent += eof;
+        events.EofEvent -= eof;
+        events.EofEvent -= eof;
+        events.EofEvent += eof;
+        server.Raise<_ITPhotoPlayerEvents>(sink => sink.Eof());
+
+        Assert.Equal(new[] { "eof" }, heard);
+    }
 }

@@ -56,7 +56,7 @@ namespace TALKPHOTOLib {
         /// </summary>
         private void Unadvise(System.Func<_ITPhotoPlayerEvents_SinkHelper, System.Delegate> held, System.Delegate handler) {
             lock (this) {
-                for (int i = 0; (i < this.m_aEventSinkHelpers.Count); i++) {
+                for (int i = 0; ((this.m_aEventSinkHelpers != null) && (i < this.m_aEventSinkHelpers.Count)); i++) {
                     _ITPhotoPlayerEvents_SinkHelper helper = ((_ITPhotoPlayerEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
                     System.Delegate d = held(helper);
                     if (((d != null) && d.Equals(handler))) {

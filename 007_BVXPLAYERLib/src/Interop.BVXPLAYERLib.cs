@@ -251,8 +251,8 @@ namespace BVXPLAYERLib
             lock (this)
             {
                 // Unlike the add methods, removal does not call Init first; if no handler was ever
-                // added, the sink list is still null and this line throws.
-                int numEventSinks = m_aEventSinkHelpers.Count;
+                // added, or the last one was removed, the sink list is null and nothing is removed.
+                int numEventSinks = ((m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0);
                 int i = 0;
                 if ((i < numEventSinks))
                 {
@@ -320,7 +320,7 @@ namespace BVXPLAYERLib
         {
             lock (this)
             {
-                int numEventSinks = m_aEventSinkHelpers.Count;
+                int numEventSinks = ((m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0);
                 int i = 0;
                 if ((i < numEventSinks))
                 {
@@ -374,7 +374,7 @@ namespace BVXPLAYERLib
         {
             lock (this)
             {
-                int numEventSinks = m_aEventSinkHelpers.Count;
+                int numEventSinks = ((m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0);
                 int i = 0;
                 if ((i < numEventSinks))
                 {
@@ -428,7 +428,7 @@ namespace BVXPLAYERLib
         {
             lock (this)
             {
-                int numEventSinks = m_aEventSinkHelpers.Count;
+                int numEventSinks = ((m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0);
                 int i = 0;
                 if ((i < numEventSinks))
                 {
@@ -482,7 +482,7 @@ namespace BVXPLAYERLib
         {
             lock (this)
             {
-                int numEventSinks = m_aEventSinkHelpers.Count;
+                int numEventSinks = ((m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0);
                 int i = 0;
                 if ((i < numEventSinks))
                 {
@@ -536,7 +536,7 @@ namespace BVXPLAYERLib
         {
             lock (this)
             {
-                int numEventSinks = m_aEventSinkHelpers.Count;
+                int numEventSinks = ((m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0);
                 int i = 0;
                 if ((i < numEventSinks))
                 {
@@ -590,7 +590,7 @@ namespace BVXPLAYERLib
         {
             lock (this)
             {
-                int numEventSinks = m_aEventSinkHelpers.Count;
+                int numEventSinks = ((m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0);
                 int i = 0;
                 if ((i < numEventSinks))
                 {
