@@ -8,7 +8,7 @@ namespace ACTIVELISTENPROJECTLib {
     /// </summary>
     [GuidAttribute("4E3D9D1F-0C63-11D1-8BFB-0060081841DE")]
     [ComSourceInterfacesAttribute(typeof(_DirectSREvents))]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]
     public class DirectSRClass : IDirectSR, DirectSR, _DirectSREvents_Event {

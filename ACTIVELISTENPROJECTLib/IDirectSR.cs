@@ -13,7 +13,7 @@ namespace ACTIVELISTENPROJECTLib
     /// </summary>
     [ComImport()]
     [GuidAttribute("4E3D9D1E-0C63-11D1-8BFB-0060081841DE")]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IDirectSR
     {
         

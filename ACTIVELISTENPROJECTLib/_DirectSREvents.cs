@@ -3,9 +3,9 @@ namespace ACTIVELISTENPROJECTLib
 	/// <summary>
 	/// _DirectSREvents
 	/// </summary>
-	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+	[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
 	[global::System.Runtime.InteropServices.GuidAttribute("4E3D9D20-0C63-11D1-8BFB-0060081841DE")]
-	[global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+	[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	[global::System.Runtime.InteropServices.ComImport()]
 	public interface _DirectSREvents
 	{

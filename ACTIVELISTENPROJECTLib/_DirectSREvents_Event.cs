@@ -16,7 +16,7 @@ namespace ACTIVELISTENPROJECTLib {
     /// One event per _DirectSREvents method, typed by its delegate, for .NET subscribers.
     /// </summary>
     [ComEventInterfaceAttribute(typeof(_DirectSREvents), typeof(_DirectSREvents_EventProvider))]
-    [TypeLibTypeAttribute(((short)(16)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public interface _DirectSREvents_Event {
         

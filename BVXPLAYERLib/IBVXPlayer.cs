@@ -5,7 +5,7 @@ namespace BVXPLAYERLib {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("49A3DCED-FC3C-11D4-83E5-0050DA33C619")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IBVXPlayer {
         
         /// <summary>
@@ -409,20 +409,20 @@ namespace BVXPLAYERLib {
 
     /// <summary>
     /// Outgoing event interface of the player, implemented on the managed side and called by the
-    /// component through IDispatch. InterfaceType 2 makes it dispatch-only, so the component finds
-    /// each handler by its DispId alone, not by vtable slot or method name. Each DispId here must
+    /// component through IDispatch. InterfaceIsIDispatch makes it dispatch-only, so the component
+    /// finds each handler by its DispId alone, not by vtable slot or method name. Each DispId here must
     /// stay equal to the number the component fires for that event. If two are swapped, the host
     /// gets the wrong notification and no error is raised. If a number is unknown to the component,
     /// that handler never runs. The GUID is the connection point identifier the component
-    /// advertises, so it must match exactly or hooking up the events fails. TypeLibType 4096 is the
-    /// dispatchable flag from the type library. PreserveSig on each method stops the marshaller
+    /// advertises, so it must match exactly or hooking up the events fails. The FDispatchable flag
+    /// comes from the type library. PreserveSig on each method stops the marshaller
     /// from turning a failed HRESULT into an exception around the call. New events can only be
     /// added with the DispId the component uses for them, never with the next free number.
     /// </summary>
-    [System.Runtime.InteropServices.InterfaceType(((short)2))]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("694FA7F1-16C4-4DFA-B8CA-C8724ECF81F2")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)4096))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IBVXPlayerEvents {
         
         /// <summary>

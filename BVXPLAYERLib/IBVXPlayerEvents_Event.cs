@@ -23,7 +23,7 @@ namespace BVXPLAYERLib
     /// connection point.
     /// </summary>
     [ComEventInterfaceAttribute(typeof(IBVXPlayerEvents), typeof(IBVXPlayerEvents_EventProvider))]
-    [TypeLibTypeAttribute((System.Int16)(TypeLibTypeFlags.FHidden))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public interface IBVXPlayerEvents_Event
     {

@@ -645,7 +645,7 @@ namespace BVXPLAYERLib
     /// handlers be attached.
     /// </summary>
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
-    [TypeLibTypeAttribute((System.Int16)(TypeLibTypeFlags.FCanCreate))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [GuidAttribute("49A3DCEE-FC3C-11D4-83E5-0050DA33C619")]
     [ComSourceInterfacesAttribute("BVXPLAYERLib.IBVXPlayerEvents\0\0")]
     [ComImport()]

@@ -34,7 +34,7 @@ namespace FontRec
     {
     }
 
-    [ComImport, Guid("66590A8B-1A4D-42B0-B06A-AB603F6CEA3C"), TypeLibType(0x10d0)]
+    [ComImport, Guid("66590A8B-1A4D-42B0-B06A-AB603F6CEA3C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _FontCounter
     {
         /// <summary>

@@ -83,7 +83,7 @@ namespace SeeMe {
     /// </summary>
     [Guid("DC737E3E-0FB7-498A-A501-B876CAFFCC9B")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType(4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface __RoboMatic {
     }
@@ -112,7 +112,7 @@ namespace SeeMe {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces(typeof(SeeMe.__RoboMatic))]
     [Guid("025E57DA-43EA-4BB1-97C6-206EB6E4F668")]
-    [TypeLibType(32)]
+    [TypeLibType(TypeLibTypeFlags.FControl)]
     [ComImport()]
     public class RoboMaticClass : SeeMe._RoboMatic, SeeMe.RoboMatic, SeeMe.__RoboMatic_Event {
         
@@ -182,7 +182,7 @@ namespace SeeMe {
     /// The _RoboMatic interface exposes the public members of interface RoboMatic.
     /// </summary>
     [Guid("1B0BBA58-357D-4220-A32B-9779CBC39B85")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface _RoboMatic {
         
