@@ -88,9 +88,7 @@ namespace AxSeeMe
 		{ 
 			if (ocx == null)
 				throw new AxHost.InvalidActiveXStateException("Subtitle", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string _retVal;
-			_retVal = ocx.Subtitle();
-			return _retVal;
+			return ocx.Subtitle();
 		}
 
 		public virtual void LoadRobo()

@@ -78,7 +78,7 @@ namespace AxTALKPHOTOLib
 				// Falls back to the managed value until the control exists and its properties are
 				// valid. This lets the designer and early layout read a colour without touching
 				// COM.
-				if (ocx != null && ((object) ocx) != null && PropsValid())
+				if (ocx != null && PropsValid())
 					return AxHost.GetColorFromOleColor(ocx.BackColor);
 				return base.BackColor;
 			}
@@ -137,7 +137,7 @@ namespace AxTALKPHOTOLib
 			{
 				// This follows the same fallback rule as BackColor: the player's font is used only
 				// once the control is live and its properties are valid.
-				if (ocx != null && ((object) ocx) != null && PropsValid())
+				if (ocx != null && PropsValid())
                 {
                     // Converts the player's IFont into a managed Font.
                     return System.Windows.Forms.AxHost.GetFontFromIFont(ocx.Font);
@@ -169,7 +169,7 @@ namespace AxTALKPHOTOLib
 			get
 			{
 				// When the player is not ready, the managed Enabled state is reported instead.
-				if (ocx != null && ((object) ocx != null) && PropsValid())
+				if (ocx != null && PropsValid())
 				{
 					return ocx.Enabled;
 				}
@@ -225,7 +225,7 @@ namespace AxTALKPHOTOLib
 			{
 				// When the player is not ready, the managed Text is returned instead of the
 				// player's.
-				if (ocx != null && ((object) ocx != null) && PropsValid())
+				if (ocx != null && PropsValid())
 				{
 					return ocx.Text;
 				}

@@ -263,7 +263,7 @@ namespace BVXPLAYERLib
                         // two handlers that compare equal are removed one per call, the first
                         // found in list order.
                         if (((tempSinkHelper.m_OnClickDelegate != null)
-                                    && (tempSinkHelper.m_OnClickDelegate.Equals(handler) != false)))
+                                    && (tempSinkHelper.m_OnClickDelegate.Equals(handler))))
                         {
                             // The sink leaves the list before Unadvise, so if Unadvise throws, the
                             // entry is already gone and its cookie can no longer be looked up
@@ -328,7 +328,7 @@ namespace BVXPLAYERLib
                     {
                         IBVXPlayerEvents_SinkHelper tempSinkHelper = ((IBVXPlayerEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((tempSinkHelper.m_OnCustomEventDelegate != null)
-                                    && (tempSinkHelper.m_OnCustomEventDelegate.Equals(handler) != false)))
+                                    && (tempSinkHelper.m_OnCustomEventDelegate.Equals(handler))))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -382,7 +382,7 @@ namespace BVXPLAYERLib
                     {
                         IBVXPlayerEvents_SinkHelper tempSinkHelper = ((IBVXPlayerEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((tempSinkHelper.m_OnDownloadEndDelegate != null)
-                                    && (tempSinkHelper.m_OnDownloadEndDelegate.Equals(handler) != false)))
+                                    && (tempSinkHelper.m_OnDownloadEndDelegate.Equals(handler))))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -436,7 +436,7 @@ namespace BVXPLAYERLib
                     {
                         IBVXPlayerEvents_SinkHelper tempSinkHelper = ((IBVXPlayerEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((tempSinkHelper.m_OnDownloadBeginDelegate != null)
-                                    && (tempSinkHelper.m_OnDownloadBeginDelegate.Equals(handler) != false)))
+                                    && (tempSinkHelper.m_OnDownloadBeginDelegate.Equals(handler))))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -490,7 +490,7 @@ namespace BVXPLAYERLib
                     {
                         IBVXPlayerEvents_SinkHelper tempSinkHelper = ((IBVXPlayerEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((tempSinkHelper.m_OnPlayEndDelegate != null)
-                                    && (tempSinkHelper.m_OnPlayEndDelegate.Equals(handler) != false)))
+                                    && (tempSinkHelper.m_OnPlayEndDelegate.Equals(handler))))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -544,7 +544,7 @@ namespace BVXPLAYERLib
                     {
                         IBVXPlayerEvents_SinkHelper tempSinkHelper = ((IBVXPlayerEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((tempSinkHelper.m_OnPlayDelegate != null)
-                                    && (tempSinkHelper.m_OnPlayDelegate.Equals(handler) != false)))
+                                    && (tempSinkHelper.m_OnPlayDelegate.Equals(handler))))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
@@ -598,7 +598,7 @@ namespace BVXPLAYERLib
                     {
                         IBVXPlayerEvents_SinkHelper tempSinkHelper = ((IBVXPlayerEvents_SinkHelper)(m_aEventSinkHelpers[i]));
                         if (((tempSinkHelper.m_OnInitDelegate != null)
-                                    && (tempSinkHelper.m_OnInitDelegate.Equals(handler) != false)))
+                                    && (tempSinkHelper.m_OnInitDelegate.Equals(handler))))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);

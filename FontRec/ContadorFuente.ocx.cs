@@ -77,7 +77,7 @@ namespace FontRec
             // Init needs the container set by the constructor, so it cannot run before
             // construction.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-            this.m_ConnectionPoint = (UCOMIConnectionPoint) ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
