@@ -25,10 +25,10 @@ namespace ACTIVELISTENPROJECTLib {
         }
         
         private void Init() {
-            IConnectionPoint tmp = null;
-            System.Guid g = typeof(_DirectSREvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = tmp;
+            IConnectionPoint connectionPoint = null;
+            System.Guid riid = typeof(_DirectSREvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -33,14 +33,14 @@ namespace SeeMe {
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // FindConnectionPoint takes the interface ID by ref, so the value needs a local. The
             // bytes follow Guid(byte[]) order, where the first three fields are little-endian.
-            System.Guid g = new System.Guid(new byte[] { 62, 126, 115, 220, 183, 15, 138, 73, 165, 1, 184, 118, 202, 255, 204, 155 });
+            System.Guid riid = new System.Guid(new byte[] { 62, 126, 115, 220, 183, 15, 138, 73, 165, 1, 184, 118, 202, 255, 204, 155 });
             // If the container does not offer this connection point, the COM failure surfaces here
             // as an exception, and neither field below is set.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // This list is created only after a successful lookup, so it stays null if the lookup
             // throws.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -68,8 +68,8 @@ namespace SeeMe {
         /// </summary>
         public void Finalize() {
             if ((this.m_ConnectionPoint != null)) {
-                foreach (SeeMe.__RoboMatic_SinkHelper tmp in this.m_aEventSinkHelpers) {
-                    this.m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                foreach (SeeMe.__RoboMatic_SinkHelper helper in this.m_aEventSinkHelpers) {
+                    this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                 }
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                 this.m_ConnectionPoint = null;

@@ -25,10 +25,10 @@ namespace TALKPHOTOLib {
         }
         
         private void Init() {
-            IConnectionPoint tmp = null;
-            System.Guid g = typeof(_ITPhotoPlayerEvents).GUID;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = tmp;
+            IConnectionPoint connectionPoint = null;
+            System.Guid riid = typeof(_ITPhotoPlayerEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
