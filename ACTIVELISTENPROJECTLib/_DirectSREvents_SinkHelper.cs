@@ -52,20 +52,20 @@ namespace ACTIVELISTENPROJECTLib {
         /// </summary>
         public int m_dwCookie;
         
-        public void warning(uint errorCode, string dataStructureDescription, string description) {
+        public void warning(uint warning, string Details, string Message) {
             // Every forwarder follows this pattern: with no handler registered the notification is
             // dropped silently rather than raising a NullReferenceException back into the engine's
             // callback.
             if ((this.m_warningDelegate != null)) {
                 // Any exception the handler throws comes straight back through this call into the
                 // COM caller, because nothing here catches it.
-                this.m_warningDelegate(errorCode, dataStructureDescription, description);
+                this.m_warningDelegate(warning, Details, Message);
             }
         }
         
-        public void Error(uint errorCode, string dataStructureDescription, string description) {
+        public void Error(uint warning, string Details, string Message) {
             if ((this.m_ErrorDelegate != null)) {
-                this.m_ErrorDelegate(errorCode, dataStructureDescription, description);
+                this.m_ErrorDelegate(warning, Details, Message);
             }
         }
         
@@ -73,73 +73,73 @@ namespace ACTIVELISTENPROJECTLib {
         /// Called once per sound-level sample, so this forwarder can run far more often than the
         /// others; a slow handler here delays the engine's callback.
         /// </summary>
-        public void VUMeter(int streamNumber, int streamPosition, int level) {
+        public void VUMeter(int beginhi, int beginlo, int level) {
             if ((this.m_VUMeterDelegate != null)) {
-                this.m_VUMeterDelegate(streamNumber, streamPosition, level);
+                this.m_VUMeterDelegate(beginhi, beginlo, level);
             }
         }
         
-        public void UtteranceEnd(int streamNumber, int streamPosition, int tickCount, int utteranceDuration) {
+        public void UtteranceEnd(int beginhi, int beginlo, int endhi, int endlo) {
             if ((this.m_UtteranceEndDelegate != null)) {
-                this.m_UtteranceEndDelegate(streamNumber, streamPosition, tickCount, utteranceDuration);
+                this.m_UtteranceEndDelegate(beginhi, beginlo, endhi, endlo);
             }
         }
         
-        public void UtteranceBegin(int streamNumber, int streamPosition) {
+        public void UtteranceBegin(int beginhi, int beginlo) {
             if ((this.m_UtteranceBeginDelegate != null)) {
-                this.m_UtteranceBeginDelegate(streamNumber, streamPosition);
+                this.m_UtteranceBeginDelegate(beginhi, beginlo);
             }
         }
         
-        public void Sound(int streamNumber, int streamPosition, int tickCount, int duration) {
+        public void Sound(int beginhi, int beginlo, int endhi, int endlo) {
             if ((this.m_SoundDelegate != null)) {
-                this.m_SoundDelegate(streamNumber, streamPosition, tickCount, duration);
+                this.m_SoundDelegate(beginhi, beginlo, endhi, endlo);
             }
         }
         
-        public void Interference(int streamNumber, int streamPosition, int type, int cause, int effect) {
+        public void Interference(int beginhi, int beginlo, int endhi, int endlo, int type) {
             if ((this.m_InterferenceDelegate != null)) {
-                this.m_InterferenceDelegate(streamNumber, streamPosition, type, cause, effect);
+                this.m_InterferenceDelegate(beginhi, beginlo, endhi, endlo, type);
             }
         }
         
-        public void AttribChanged(int streamNumber) {
+        public void AttribChanged(int Attribute) {
             if ((this.m_AttribChangedDelegate != null)) {
-                this.m_AttribChangedDelegate(streamNumber);
+                this.m_AttribChangedDelegate(Attribute);
             }
         }
         
-        public void UnArchive(int streamNumber) {
+        public void UnArchive(int results) {
             if ((this.m_UnArchiveDelegate != null)) {
-                this.m_UnArchiveDelegate(streamNumber);
+                this.m_UnArchiveDelegate(results);
             }
         }
         
-        public void Training(int streamNumber) {
+        public void Training(int train) {
             if ((this.m_TrainingDelegate != null)) {
-                this.m_TrainingDelegate(streamNumber);
+                this.m_TrainingDelegate(train);
             }
         }
         
-        public void ReEvaluate(int streamNumber) {
+        public void ReEvaluate(int results) {
             if ((this.m_ReEvaluateDelegate != null)) {
-                this.m_ReEvaluateDelegate(streamNumber);
+                this.m_ReEvaluateDelegate(results);
             }
         }
         
         /// <summary>
         /// Passes the current best guess while the phrase is still being recognised, so it can fire
-        /// many times before PhraseFinish arrives for the same stream.
+        /// many times before PhraseFinish arrives for the same speech.
         /// </summary>
-        public void PhraseHypothesis(int streamNumber, int streamPosition, int firstElement, int numberOfElements, int hypothesis, string generatedString, int ruleId) {
+        public void PhraseHypothesis(int flags, int beginhi, int beginlo, int endhi, int endlo, string Phrase, int results) {
             if ((this.m_PhraseHypothesisDelegate != null)) {
-                this.m_PhraseHypothesisDelegate(streamNumber, streamPosition, firstElement, numberOfElements, hypothesis, generatedString, ruleId);
+                this.m_PhraseHypothesisDelegate(flags, beginhi, beginlo, endhi, endlo, Phrase, results);
             }
         }
         
         /// <summary>
-        /// Unlike the others, this notification carries no stream number, so a handler cannot tell
-        /// from the arguments which stream paused.
+        /// Unlike the others, this notification carries no arguments, so a handler learns only that
+        /// the engine paused.
         /// </summary>
         public void Paused() {
             if ((this.m_PausedDelegate != null)) {
@@ -148,40 +148,39 @@ namespace ACTIVELISTENPROJECTLib {
         }
         
         /// <summary>
-        /// Only the bookmark id is passed on; which stream it belongs to has to be tracked
-        /// elsewhere.
+        /// Only the bookmark id is passed on; when it was reached has to be tracked elsewhere.
         /// </summary>
-        public void BookMark(int bookMarkId) {
+        public void BookMark(int MarkID) {
             if ((this.m_BookMarkDelegate != null)) {
-                this.m_BookMarkDelegate(bookMarkId);
+                this.m_BookMarkDelegate(MarkID);
             }
         }
         
-        public void PhraseStart(int streamNumber, int streamPosition) {
+        public void PhraseStart(int hi, int lo) {
             if ((this.m_PhraseStartDelegate != null)) {
-                this.m_PhraseStartDelegate(streamNumber, streamPosition);
+                this.m_PhraseStartDelegate(hi, lo);
             }
         }
         
         /// <summary>
-        /// Forwards the final result of a phrase; generatedString and parseTree go to the handler
-        /// as received and may be null.
+        /// Forwards the final result of a phrase; Phrase and parsed go to the handler as received
+        /// and may be null.
         /// </summary>
-        public void PhraseFinish(int streamNumber, int streamPosition, int result, int phraseInfo, int tickCount, string generatedString, string parseTree, int ruleId) {
+        public void PhraseFinish(int flags, int beginhi, int beginlo, int endhi, int endlo, string Phrase, string parsed, int results) {
             if ((this.m_PhraseFinishDelegate != null)) {
-                this.m_PhraseFinishDelegate(streamNumber, streamPosition, result, phraseInfo, tickCount, generatedString, parseTree, ruleId);
+                this.m_PhraseFinishDelegate(flags, beginhi, beginlo, endhi, endlo, Phrase, parsed, results);
             }
         }
         
-        public void ClickOut(int streamNumber, int click) {
+        public void ClickOut(int x, int y) {
             if ((this.m_ClickOutDelegate != null)) {
-                this.m_ClickOutDelegate(streamNumber, click);
+                this.m_ClickOutDelegate(x, y);
             }
         }
         
-        public void ClickIn(int streamNumber, int click) {
+        public void ClickIn(int x, int y) {
             if ((this.m_ClickInDelegate != null)) {
-                this.m_ClickInDelegate(streamNumber, click);
+                this.m_ClickInDelegate(x, y);
             }
         }
         

@@ -67,15 +67,15 @@ namespace TALKPHOTOLib {
             }
         }
         
-        public void Stop(int state) {
+        public void Stop(int nWords) {
             if ((this.m_StopDelegate != null)) {
-                this.m_StopDelegate(state);
+                this.m_StopDelegate(nWords);
             }
         }
         
-        public void Pause(int state) {
+        public void Pause(int nWords) {
             if ((this.m_PauseDelegate != null)) {
-                this.m_PauseDelegate(state);
+                this.m_PauseDelegate(nWords);
             }
         }
         
@@ -89,21 +89,21 @@ namespace TALKPHOTOLib {
         /// The string from the player is passed through as is and may be null; handlers must allow
         /// for that.
         /// </summary>
-        public void TjmChange(string str) {
+        public void TjmChange(string szName) {
             if ((this.m_TjmChangeDelegate != null)) {
-                this.m_TjmChangeDelegate(str);
+                this.m_TjmChangeDelegate(szName);
             }
         }
         
-        public void TpsChange(string str) {
+        public void TpsChange(string szName) {
             if ((this.m_TpsChangeDelegate != null)) {
-                this.m_TpsChangeDelegate(str);
+                this.m_TpsChangeDelegate(szName);
             }
         }
         
-        public void StartPlay(int lPhotoStyle) {
+        public void StartPlay(int nWords) {
             if ((this.m_StartPlayDelegate != null)) {
-                this.m_StartPlayDelegate(lPhotoStyle);
+                this.m_StartPlayDelegate(nWords);
             }
         }
         
@@ -114,32 +114,32 @@ namespace TALKPHOTOLib {
         }
         
         /// <summary>
-        /// Both context values are forwarded unchanged, with no meaning given to them here.
+        /// Both positions are forwarded unchanged, with no meaning given to them here.
         /// </summary>
-        public void DblClick(int sCtx, int lCtx) {
+        public void DblClick(int nPosX, int nPosY) {
             if ((this.m_DblClickDelegate != null)) {
-                this.m_DblClickDelegate(sCtx, lCtx);
+                this.m_DblClickDelegate(nPosX, nPosY);
             }
         }
         
         /// <summary>
         /// Key and shift values arrive as 16-bit shorts and are passed on without conversion.
         /// </summary>
-        public void KeyDown(short KeyCode, short Shift) {
+        public void KeyDown(short keycode, short shiftcode) {
             if ((this.m_KeyDownDelegate != null)) {
-                this.m_KeyDownDelegate(KeyCode, Shift);
+                this.m_KeyDownDelegate(keycode, shiftcode);
             }
         }
         
-        public void KeyPress(short KeyAscii) {
+        public void KeyPress(short key) {
             if ((this.m_KeyPressDelegate != null)) {
-                this.m_KeyPressDelegate(KeyAscii);
+                this.m_KeyPressDelegate(key);
             }
         }
         
-        public void KeyUp(short KeyCode, short Shift) {
+        public void KeyUp(short keycode, short shiftcode) {
             if ((this.m_KeyUpDelegate != null)) {
-                this.m_KeyUpDelegate(KeyCode, Shift);
+                this.m_KeyUpDelegate(keycode, shiftcode);
             }
         }
         
@@ -147,30 +147,30 @@ namespace TALKPHOTOLib {
         /// Coordinates are forwarded exactly as the player reports them, with no scaling or
         /// translation here.
         /// </summary>
-        public void MouseDown(short Button, short Shift, int x, int y) {
+        public void MouseDown(short Button, short Shift, int posX, int posY) {
             if ((this.m_MouseDownDelegate != null)) {
-                this.m_MouseDownDelegate(Button, Shift, x, y);
+                this.m_MouseDownDelegate(Button, Shift, posX, posY);
             }
         }
         
-        public void MouseMove(short Button, short Shift, int x, int y) {
+        public void MouseMove(short Button, short Shift, int posX, int posY) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(Button, Shift, x, y);
+                this.m_MouseMoveDelegate(Button, Shift, posX, posY);
             }
         }
         
-        public void MouseUp(short Button, short Shift, int x, int y) {
+        public void MouseUp(short Button, short Shift, int posX, int posY) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(Button, Shift, x, y);
+                this.m_MouseUpDelegate(Button, Shift, posX, posY);
             }
         }
         
         /// <summary>
-        /// All four word-position values are passed on together in one call, and bmid may be null.
+        /// All four word-position values are passed on together in one call, and szWord may be null.
         /// </summary>
-        public void WordPosition(int textid, int wordid, string bmid, int wordpos) {
+        public void WordPosition(int nFlag, int nPos, string szWord, int nSize) {
             if ((this.m_WordPositionDelegate != null)) {
-                this.m_WordPositionDelegate(textid, wordid, bmid, wordpos);
+                this.m_WordPositionDelegate(nFlag, nPos, szWord, nSize);
             }
         }
         
