@@ -1270,7 +1270,6 @@ namespace AxTALKPHOTOLib
 
         #region MethodMap
 
-		//""Refresh
 		public virtual void Refresh()
 		{
 			// The methods follow the same rule as the properties: they throw while the player is
@@ -1283,7 +1282,6 @@ namespace AxTALKPHOTOLib
 			ocx.Refresh();
 		}
 
-		//""Stop
 		public virtual void Stop()
 		{
 			if (ocx == null)
@@ -1292,7 +1290,6 @@ namespace AxTALKPHOTOLib
 			ocx.Stop();
 		}
 
-		//""Play
 		public virtual void Play(int nWord)
 		{
 			if (ocx == null)
@@ -1303,7 +1300,6 @@ namespace AxTALKPHOTOLib
 			ocx.Play(nWord);
 		}
 
-		//""Pause
 		public virtual void Pause()
 		{
 			if (ocx == null)
@@ -1312,7 +1308,6 @@ namespace AxTALKPHOTOLib
 			ocx.Pause();
 		}
 
-		//""PlayText
 		public virtual void PlayText()
 		{
 			if (ocx == null)
@@ -1321,7 +1316,6 @@ namespace AxTALKPHOTOLib
 			ocx.PlayText();
 		}
 
-		//""Skip
 		public virtual void Skip(int nWord)
 		{
 			if (ocx == null)
@@ -1331,7 +1325,6 @@ namespace AxTALKPHOTOLib
 			ocx.Skip(nWord);
 		}
 
-		//""Show
 		public virtual void Show()
 		{
 			if (ocx == null)
@@ -1342,7 +1335,6 @@ namespace AxTALKPHOTOLib
 			ocx.Show();
 		}
 
-		//""Hide
 		public virtual void Hide()
 		{
 			if (ocx == null)
@@ -1352,7 +1344,6 @@ namespace AxTALKPHOTOLib
 			ocx.Hide();
 		}
 
-		//""SetFontName
 		public virtual void SetFontName(string bszFont)
 		{
 			if (ocx == null)
@@ -1361,7 +1352,6 @@ namespace AxTALKPHOTOLib
 			ocx.SetFontName(bszFont);
 		}
 
-		//""SetFontSize
 		public virtual void SetFontSize(int nSize)
 		{
 			if (ocx == null)
@@ -1370,7 +1360,6 @@ namespace AxTALKPHOTOLib
 			ocx.SetFontSize(nSize);
 		}
 
-		//""SetFontStyle
 		public virtual void SetFontStyle(int nStyle)
 		{
 			if (ocx == null)
@@ -1379,7 +1368,6 @@ namespace AxTALKPHOTOLib
 			ocx.SetFontStyle(nStyle);
 		}
 
-		//""LoadTJM
 		public virtual void LoadTJM(string bszName)
 		{
 			if (ocx == null)
@@ -1390,7 +1378,6 @@ namespace AxTALKPHOTOLib
 			ocx.LoadTJM(bszName);
 		}
 
-		//""LoadTPS
 		public virtual void LoadTPS(string bszName)
 		{
 			if (ocx == null)

@@ -11,7 +11,7 @@ namespace Stubs
     using System.Runtime.InteropServices;
     using ComTypes = System.Runtime.InteropServices.ComTypes;
 
-#pragma warning disable 618 // the first commit's providers use the obsolete UCOMIConnectionPoint* flavour too
+#pragma warning disable 618 // the FontRec and BVXPLAYERLib providers use the obsolete UCOMIConnectionPoint* flavour too
 
     public class ComServerStandIn : ComTypes.IConnectionPointContainer, UCOMIConnectionPointContainer
     {
