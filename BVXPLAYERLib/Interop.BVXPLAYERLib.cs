@@ -177,29 +177,13 @@ namespace BVXPLAYERLib
         private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
 
         /// <summary>
-        /// Finds the player's event connection point by the interface identifier built below and
-        /// starts an empty sink list; both fields are only valid after this has run.
+        /// Finds the player's event connection point by the IBVXPlayerEvents interface identifier
+        /// and starts an empty sink list; both fields are only valid after this has run.
         /// </summary>
         private void Init()
         {
             System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid = new System.Guid(new byte[] {
-                    241,
-                    167,
-                    79,
-                    105,
-                    196,
-                    22,
-                    250,
-                    77,
-                    184,
-                    202,
-                    200,
-                    114,
-                    78,
-                    207,
-                    129,
-                    242});
+            System.Guid tempGuid = typeof(IBVXPlayerEvents).GUID;
             // FindConnectionPoint is a COM call, so an unknown interface identifier surfaces as an
             // exception here and the lock is still released by the caller's finally.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);

@@ -68,12 +68,8 @@ namespace FontRec
         private void Init()
         {
             UCOMIConnectionPoint ppCP = null;
-            // Interface ID of the event source, built from raw bytes; FindConnectionPoint must
-            // receive it by reference.
-            Guid riid = new Guid(new byte[] { 
-                0x12, 0xdb, 11, 0xfc, 0x35, 7, 0xd5, 0x41, 0x81, 0x49, 
-                0x5d, 0x8f, 0x33, 0x31, 0x27, 120
-             });
+            // Interface ID of the event source; FindConnectionPoint must receive it by reference.
+            Guid riid = typeof(__FontCounter).GUID;
             // Init needs the container set by the constructor, so it cannot run before
             // construction.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);

@@ -34,9 +34,8 @@ namespace SeeMe {
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-            // FindConnectionPoint takes the interface ID by ref, so the value needs a local. The
-            // bytes follow Guid(byte[]) order, where the first three fields are little-endian.
-            System.Guid riid = new System.Guid(new byte[] { 62, 126, 115, 220, 183, 15, 138, 73, 165, 1, 184, 118, 202, 255, 204, 155 });
+            // FindConnectionPoint takes the interface ID by ref, so the value needs a local.
+            System.Guid riid = typeof(SeeMe.__RoboMatic).GUID;
             // If the container does not offer this connection point, the COM failure surfaces here
             // as an exception, and neither field below is set.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
