@@ -15,51 +15,37 @@ namespace BVXPLAYERLib
     public sealed class IBVXPlayerEvents_SinkHelper : IBVXPlayerEvents
     {
         /// <summary>
-        /// <para>
-        /// <para> OnClick Member</para>
-        /// </para>
+        /// OnClick Member
         /// </summary>
         public IBVXPlayerEvents_OnClickEventHandler m_OnClickDelegate;
 
         /// <summary>
-        /// <para>
-        /// <para> OnCustomEvent Member</para>
-        /// </para>
+        /// OnCustomEvent Member
         /// </summary>
         public IBVXPlayerEvents_OnCustomEventEventHandler m_OnCustomEventDelegate;
 
         /// <summary>
-        /// <para>
-        /// <para> OnDownloadEnd Member</para>
-        /// </para>
+        /// OnDownloadEnd Member
         /// </summary>
         public IBVXPlayerEvents_OnDownloadEndEventHandler m_OnDownloadEndDelegate;
 
         /// <summary>
-        /// <para>
-        /// <para> OnDownloadBegin Member</para>
-        /// </para>
+        /// OnDownloadBegin Member
         /// </summary>
         public IBVXPlayerEvents_OnDownloadBeginEventHandler m_OnDownloadBeginDelegate;
 
         /// <summary>
-        /// <para>
-        /// <para> OnPlayEnd Member</para>
-        /// </para>
+        /// OnPlayEnd Member
         /// </summary>
         public IBVXPlayerEvents_OnPlayEndEventHandler m_OnPlayEndDelegate;
 
         /// <summary>
-        /// <para>
-        /// <para> OnPlay Member</para>
-        /// </para>
+        /// OnPlay Member
         /// </summary>
         public IBVXPlayerEvents_OnPlayEventHandler m_OnPlayDelegate;
 
         /// <summary>
-        /// <para>
-        /// <para> OnInit Member</para>
-        /// </para>
+        /// OnInit Member
         /// </summary>
         public IBVXPlayerEvents_OnInitEventHandler m_OnInitDelegate;
 
@@ -72,7 +58,6 @@ namespace BVXPLAYERLib
             if ((m_OnClickDelegate != null))
             {
                 m_OnClickDelegate();
-                return;
             }
         }
 
@@ -84,7 +69,6 @@ namespace BVXPLAYERLib
             if ((m_OnCustomEventDelegate != null))
             {
                 m_OnCustomEventDelegate(eventData);
-                return;
             }
         }
 
@@ -93,7 +77,6 @@ namespace BVXPLAYERLib
             if ((m_OnDownloadEndDelegate != null))
             {
                 m_OnDownloadEndDelegate();
-                return;
             }
         }
 
@@ -102,7 +85,6 @@ namespace BVXPLAYERLib
             if ((m_OnDownloadBeginDelegate != null))
             {
                 m_OnDownloadBeginDelegate();
-                return;
             }
         }
 
@@ -111,7 +93,6 @@ namespace BVXPLAYERLib
             if ((m_OnPlayEndDelegate != null))
             {
                 m_OnPlayEndDelegate();
-                return;
             }
         }
 
@@ -120,7 +101,6 @@ namespace BVXPLAYERLib
             if ((m_OnPlayDelegate != null))
             {
                 m_OnPlayDelegate();
-                return;
             }
         }
 
@@ -129,7 +109,6 @@ namespace BVXPLAYERLib
             if ((m_OnInitDelegate != null))
             {
                 m_OnInitDelegate();
-                return;
             }
         }
 
